@@ -5,6 +5,13 @@ namespace PSTConverterWizard
 
     public partial class MainWindow : System.Windows.Forms.Form
     {
+        private string cfad60b8fb12757ecb195ddc4aa766c7e = System.AppDomain.CurrentDomain.BaseDirectory;
+
+        public MainWindow()
+        {
+            Load += (sender, e) => WriteLogLine(System.DateTime.Now.ToString());
+        }
+
         /// <summary>
         /// Writes a line to the current log file
         /// </summary>
