@@ -5,7 +5,7 @@ namespace PSTConverterWizard
 
     public partial class MainWindow : System.Windows.Forms.Form
     {
-        private string cfad60b8fb12757ecb195ddc4aa766c7e = System.AppDomain.CurrentDomain.BaseDirectory;
+        private string logFolder = System.AppDomain.CurrentDomain.BaseDirectory;
 
         public MainWindow()
         {
@@ -20,7 +20,7 @@ namespace PSTConverterWizard
             try
             {
                 System.IO.FileStream fs = null;
-                string path = cfad60b8fb12757ecb195ddc4aa766c7e + A.c028a8dfdfd65e278262701cf70da8fc0.cd127d0ca0c7cfc06a1e278b99b2c413d(3163);
+                string path = logFolder + A.c028a8dfdfd65e278262701cf70da8fc0.cd127d0ca0c7cfc06a1e278b99b2c413d(3163);
                 FileInfo file = new FileInfo(path);
                 if (!file.Exists)
                 {
